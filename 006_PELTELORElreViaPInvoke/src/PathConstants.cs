@@ -106,6 +106,16 @@ namespace PELTELOR.ElreVia.PInvoke
    }
 
    /// <summary>
+   /// Header of a notification message
+   /// </summary>
+   public struct NMHDR
+   {
+      public System.IntPtr hwndFrom;
+      public System.IntPtr idFrom;
+      public int code;
+   }
+
+   /// <summary>
    /// Tooltip text notification data (ANSI)
    /// </summary>
    public struct TOOLTIPTEXTA
