@@ -69,15 +69,15 @@ namespace PELTELOR.ElreVia.Tests
 		{
 			var reference = Reference(@"lib\a.txt");
 			var cause = new Exception("disk full");
+			string ioMessage = new FileReferenceIOException(reference, cause).Message;
+			string objectManagerMessage = new FileReferenceObjectManagerException(reference, cause).Message;
 
-			Assert.Equal(Resource("FileReferenceIOException", @"lib\a.txt", "disk full"),
-				new FileReferenceIOException(reference, cause).Message);
+			Assert.Equal(Resource("FileReferenceIOException", @"lib\a.txt", "disk full"), ioMessage);
 			Assert.Equal(Resource("FileReferenceNotFoundException", @"lib\a.txt"),
 				new PELTELOR.ElreVia.Core.External.FileReferenceNotFoundException(reference).Message);
-			Assert.Equal(Resource("FileReferenceObjectManagerException", @"lib\a.txt", "disk full"),
-				new FileReferenceObjectManagerException(reference, cause).Message);
-			Assert.Contains(@"lib\a.txt", new FileReferenceIOException(reference, cause).Message);
-			Assert.Contains("disk full", new FileReferenceObjectManagerException(reference, cause).Message);
+			Assert.Equal(Resource("FileReferenceObjectManagerException", @"lib\a.txt", "disk full"), objectManagerMessage);
+			Assert.Contains(@"lib\a.txt", ioMessage);
+			Assert.Contains("disk full", objectManagerMessage);
 		}
 
 		[Fact]
@@ -105,11 +105,13 @@ namespace PELTELOR.ElreVia.Tests
 		[Fact]
 		public void PathErrorsNameThePathOrVariable()
 		{
-			Assert.Equal(Resource("InvalidPathFormatException", "a|b"), new InvalidPathFormatException("a|b").Message);
-			Assert.Contains("a|b", new InvalidPathFormatException("a|b").Message);
-			Assert.Equal(Resource("UnknownEnvironmentVariableException", "$(NOVAR)"),
-				new UnknownEnvironmentVariableException("$(NOVAR)").Message);
-			Assert.Contains("$(NOVAR)", new UnknownEnvironmentVariableException("$(NOVAR)").Message);
+			string pathMessage = new InvalidPathFormatException("a|b").Message;
+			string variableMessage = new UnknownEnvironmentVariableException("$(NOVAR)").Message;
+
+			Assert.Equal(Resource("InvalidPathFormatException", "a|b"), pathMessage);
+			Assert.Contains("a|b", pathMessage);
+			Assert.Equal(Resource("UnknownEnvironmentVariableException", "$(NOVAR)"), variableMessage);
+			Assert.Contains("$(NOVAR)", variableMessage);
 		}
 
 		[Fact]
