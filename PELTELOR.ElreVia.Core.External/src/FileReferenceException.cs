@@ -30,8 +30,8 @@ namespace PELTELOR.ElreVia.Core.External
 		/// </summary>
 		protected string FormatMessage(params object[] args)
 		{
-			System.Resources.ResourceManager _resourceManager = new System.Resources.ResourceManager(typeof(ELREVIA.External.Properties.Resources));
-			string format = _resourceManager.GetString(this.GetType().Name);
+			System.Resources.ResourceManager resourceManager = new System.Resources.ResourceManager(typeof(ELREVIA.External.Properties.Resources));
+			string format = resourceManager.GetString(this.GetType().Name);
 			return string.Format(format, args);
 		}
 
