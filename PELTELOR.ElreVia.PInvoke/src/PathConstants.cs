@@ -208,7 +208,7 @@ namespace PELTELOR.ElreVia.PInvoke
       TB_GETBUTTONINFO,
       TB_SETBUTTONINFO,
       /// <summary>
-      /// Explicit so the implicit run above ends at 0x0442 and this run starts at 0x0443.
+      /// Explicit because the implicit run above ends at 0x0440; 0x0441 and 0x0442 are skipped.
       /// </summary>
       TB_INSERTBUTTON = 0x0443,
       TB_ADDBUTTONS,
@@ -553,7 +553,7 @@ namespace PELTELOR.ElreVia.PInvoke
       RBS_REGISTERDROP   = 0x00001000,
       RBS_AUTOSIZE      = 0x00002000,
       /// <summary>
-      /// This style has the same value as TBSTYLE_TRANSPARENT; the two belong to different controls
+      /// This style has the same value as TBSTYLE_REGISTERDROP; the two belong to different controls
       /// and must not be mixed.
       /// </summary>
       RBS_VERTICALGRIPPER   = 0x00004000,  // this always has the vertical gripper (default for horizontal mode)
